@@ -10,6 +10,7 @@ namespace Report_Initiator.Stubs {
     using Report_Initiator.BulkReportGeneration;
     
     
+    // Mono's WCF hands a FaultException's message to the client only with exception details included.
     [ServiceBehavior(InstanceContextMode=InstanceContextMode.Single, IncludeExceptionDetailInFaults=true)]
     public class DwBulkReportGenerationService : DwBulkReportGenerationServiceSoap {
         
